@@ -4,7 +4,6 @@ using System.Threading ;
 using System.Windows.Forms;
 using System.Resources;
 using Microsoft.DirectX.DirectSound;
-using Tips;
 
 namespace Trix_1_2
 {
@@ -439,6 +438,7 @@ namespace Trix_1_2
 					}
 					Display.Text = "Game Paused. Close Scores Table to Continue";
 					GC.Collect();GC.WaitForPendingFinalizers();
+					Application.DoEvents();
 					Thread.Sleep(Spades11);
 				}
 				Display.Text = "Trix 1.2 by ralneTia!";

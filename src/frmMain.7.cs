@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Drawing.Text;
-using AxSHDocVw;
 
 namespace Trix_1_2
 {

@@ -320,6 +320,14 @@ namespace Trix_1_2
 			this.ResumeLayout(false);
 
 		}
+
+		private void mouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			// Remembers where in the form the button went down, so that mouseMove keeps that
+			// point under the cursor.
+			mouse_offset = new Point(-e.X, -e.Y);
+		}
+
 		private void mouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)

@@ -1,0 +1,51 @@
+// Stand-in for the DirectSound managed library (Microsoft.DirectX.DirectSound), which no package
+// registry serves. It has only the members the game calls and plays nothing: a SecondaryBuffer
+// reads its WAV file, so a missing file throws as it would with the real library.
+namespace Microsoft.DirectX.DirectSound
+{
+	public enum CooperativeLevel
+	{
+		Normal,
+		Priority
+	}
+
+	public enum BufferPlayFlags
+	{
+		Default,
+		Looping
+	}
+
+	public class Device
+	{
+		public Device()
+		{
+		}
+
+		public void SetCooperativeLevel(System.Windows.Forms.Control owner, CooperativeLevel level)
+		{
+		}
+	}
+
+	public class BufferDescription
+	{
+		public BufferDescription()
+		{
+		}
+	}
+
+	public class SecondaryBuffer
+	{
+		public SecondaryBuffer(string fileName, BufferDescription desc, Device device)
+		{
+			System.IO.File.ReadAllBytes(fileName);
+		}
+
+		public void Play(int priority, BufferPlayFlags flags)
+		{
+		}
+
+		public void Stop()
+		{
+		}
+	}
+}

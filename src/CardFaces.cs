@@ -142,11 +142,13 @@ namespace Trix_1_2
 		}
 
 		// Frames the current choice each time the dialog opens: the 5 pixels around the
-		// centred back show the picture box's BackColor.
+		// centred back show the picture box's BackColor. The last answer is cleared so that
+		// the close box gives Cancel.
 		private void CardFaces_VisibleChanged(object sender, System.EventArgs e)
 		{
 			if (this.Visible)
 			{
+				this.DialogResult = System.Windows.Forms.DialogResult.None;
 				PictureBox[] backs = { back1, back2, back3, back4 };
 				for (int i = 0; i < 4; i++)
 				{
@@ -155,11 +157,15 @@ namespace Trix_1_2
 			}
 		}
 
+		// Under ShowDialog the DialogResult ends the dialog; a modeless window is hidden.
 		private void back_Click(object sender, System.EventArgs e)
 		{
 			this.Face = int.Parse((string)((PictureBox)sender).Tag);
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.Hide();
+			if (!this.Modal)
+			{
+				this.Hide();
+			}
 		}
 	}
 }

@@ -23,10 +23,6 @@ namespace Trix_1_2
 		private System.Windows.Forms.PictureBox card2;
 		private System.Windows.Forms.PictureBox card3;
 		private System.Windows.Forms.PictureBox card4;
-		private System.Windows.Forms.Label text1;
-		private System.Windows.Forms.Label text2;
-		private System.Windows.Forms.Label text3;
-		private System.Windows.Forms.Label text4;
 		private System.Windows.Forms.ImageList CARDS;
 		private System.ComponentModel.IContainer components;
 
@@ -61,10 +57,6 @@ namespace Trix_1_2
 			this.card2 = new System.Windows.Forms.PictureBox();
 			this.card3 = new System.Windows.Forms.PictureBox();
 			this.card4 = new System.Windows.Forms.PictureBox();
-			this.text1 = new System.Windows.Forms.Label();
-			this.text2 = new System.Windows.Forms.Label();
-			this.text3 = new System.Windows.Forms.Label();
-			this.text4 = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// CARDS
@@ -91,14 +83,6 @@ namespace Trix_1_2
 			this.card3.TabIndex = 2;
 			this.card3.TabStop = false;
 			// 
-			// text3
-			// 
-			this.text3.Location = new System.Drawing.Point(100, 112);
-			this.text3.Name = "text3";
-			this.text3.Size = new System.Drawing.Size(85, 16);
-			this.text3.TabIndex = 2;
-			this.text3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			// 
 			// name4
 			// 
 			this.name4.Location = new System.Drawing.Point(10, 70);
@@ -115,14 +99,6 @@ namespace Trix_1_2
 			this.card4.Size = new System.Drawing.Size(65, 88);
 			this.card4.TabIndex = 3;
 			this.card4.TabStop = false;
-			// 
-			// text4
-			// 
-			this.text4.Location = new System.Drawing.Point(10, 176);
-			this.text4.Name = "text4";
-			this.text4.Size = new System.Drawing.Size(85, 16);
-			this.text4.TabIndex = 3;
-			this.text4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// name2
 			// 
@@ -141,14 +117,6 @@ namespace Trix_1_2
 			this.card2.TabIndex = 1;
 			this.card2.TabStop = false;
 			// 
-			// text2
-			// 
-			this.text2.Location = new System.Drawing.Point(190, 176);
-			this.text2.Name = "text2";
-			this.text2.Size = new System.Drawing.Size(85, 16);
-			this.text2.TabIndex = 1;
-			this.text2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			// 
 			// name1
 			// 
 			this.name1.Location = new System.Drawing.Point(100, 134);
@@ -166,27 +134,15 @@ namespace Trix_1_2
 			this.card1.TabIndex = 0;
 			this.card1.TabStop = false;
 			// 
-			// text1
-			// 
-			this.text1.Location = new System.Drawing.Point(100, 240);
-			this.text1.Name = "text1";
-			this.text1.Size = new System.Drawing.Size(85, 16);
-			this.text1.TabIndex = 0;
-			this.text1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			// 
 			// frmLastPlay
 			// 
 			this.ClientSize = new System.Drawing.Size(285, 262);
-			this.Controls.Add(this.text1);
 			this.Controls.Add(this.card1);
 			this.Controls.Add(this.name1);
-			this.Controls.Add(this.text2);
 			this.Controls.Add(this.card2);
 			this.Controls.Add(this.name2);
-			this.Controls.Add(this.text4);
 			this.Controls.Add(this.card4);
 			this.Controls.Add(this.name4);
-			this.Controls.Add(this.text3);
 			this.Controls.Add(this.card3);
 			this.Controls.Add(this.name3);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
@@ -219,29 +175,10 @@ namespace Trix_1_2
 		private void showTrick()
 		{
 			PictureBox[] cards = { card1, card2, card3, card4 };
-			Label[] texts = { text1, text2, text3, text4 };
 			for (int seat = 0; seat < 4; seat++)
 			{
-				int card = 0;
-				if (LasPlayed != null && LasPlayed[seat] != null && count >= 0 && count < LasPlayed[seat].Length)
-				{
-					card = LasPlayed[seat][count];
-				}
-				cards[seat].Image = (card > 0 && card < CARDS.Images.Count) ? CARDS.Images[card] : null;
-				texts[seat].Text = cardName(card);
+				cards[seat].Image = CARDS.Images[LasPlayed[seat][count]];
 			}
-		}
-
-		// "Q Spades" for card 11; blank for no card.
-		private static string cardName(int card)
-		{
-			if (card < 1 || card > 52)
-			{
-				return "";
-			}
-			string[] ranks = { "2", "3", "4", "5", "6", "7", "8", "9", "10", "J", "Q", "K", "A" };
-			string[] suits = { "Spades", "Diamonds", "Clubs", "Hearts" };
-			return ranks[(card - 1) % 13] + " " + suits[(card - 1) / 13];
 		}
 
 		private void frmLastPlay_VisibleChanged(object sender, System.EventArgs e)

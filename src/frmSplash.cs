@@ -50,7 +50,7 @@ namespace Trix_1_2
 			// 
 			// progress
 			// 
-			this.progress.BackColor = System.Drawing.Color.SteelBlue;
+			this.progress.BackColor = System.Drawing.Color.Orange;
 			this.progress.Location = new System.Drawing.Point(0, 0);
 			this.progress.Name = "progress";
 			this.progress.Size = new System.Drawing.Size(8, 12);

@@ -15,10 +15,10 @@ namespace Trix_1_2
 		private int[][] LasPlayed;
 		private int count;
 
-		public System.Windows.Forms.Label name1;
-		public System.Windows.Forms.Label name2;
-		public System.Windows.Forms.Label name3;
-		public System.Windows.Forms.Label name4;
+		private System.Windows.Forms.Label name1;
+		private System.Windows.Forms.Label name2;
+		private System.Windows.Forms.Label name3;
+		private System.Windows.Forms.Label name4;
 		private System.Windows.Forms.PictureBox card1;
 		private System.Windows.Forms.PictureBox card2;
 		private System.Windows.Forms.PictureBox card3;

@@ -664,7 +664,9 @@ namespace Trix_1_2
 						showBacks();
 					}
 					if (card != 0) {
-						TricksF.Controls[(3 - (card - 1) / 13) * 13 + (card - 1) % 13].Visible = true;
+						PictureBox laid = (PictureBox)TricksF.Controls[(3 - (card - 1) / 13) * 13 + (card - 1) % 13];
+						laid.Image = CARDS.Images[card];
+						laid.Visible = true;
 						PlaySound(SoundType.Tik);
 						if (engine.cardsLeft(currentPlayer) == 0) {
 							marks.setOut(currentPlayer);

@@ -5,22 +5,16 @@ namespace Microsoft.DirectX.DirectSound
 {
 	public enum CooperativeLevel
 	{
-		Normal,
-		Priority
+		Normal
 	}
 
 	public enum BufferPlayFlags
 	{
-		Default,
-		Looping
+		Default
 	}
 
 	public class Device
 	{
-		public Device()
-		{
-		}
-
 		public void SetCooperativeLevel(System.Windows.Forms.Control owner, CooperativeLevel level)
 		{
 		}
@@ -28,9 +22,6 @@ namespace Microsoft.DirectX.DirectSound
 
 	public class BufferDescription
 	{
-		public BufferDescription()
-		{
-		}
 	}
 
 	public class SecondaryBuffer
@@ -41,10 +32,6 @@ namespace Microsoft.DirectX.DirectSound
 		}
 
 		public void Play(int priority, BufferPlayFlags flags)
-		{
-		}
-
-		public void Stop()
 		{
 		}
 	}

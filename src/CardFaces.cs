@@ -130,15 +130,11 @@ namespace Trix_1_2
 		#endregion
 
 		/// <summary>
-		/// The back image of face 1..4 (any other number gives face 1).
+		/// The back image of face 1..4.
 		/// </summary>
 		public System.Drawing.Image getFace(int face)
 		{
-			if (face < 1 || face > Backs.Images.Count)
-			{
-				face = 1;
-			}
-			return Backs.Images.Count > 0 ? Backs.Images[face - 1] : null;
+			return Backs.Images[face - 1];
 		}
 
 		// Frames the current choice each time the dialog opens: the 5 pixels around the
@@ -157,15 +153,11 @@ namespace Trix_1_2
 			}
 		}
 
-		// Under ShowDialog the DialogResult ends the dialog; a modeless window is hidden.
+		// Under ShowDialog the DialogResult ends the dialog.
 		private void back_Click(object sender, System.EventArgs e)
 		{
 			this.Face = int.Parse((string)((PictureBox)sender).Tag);
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
-			if (!this.Modal)
-			{
-				this.Hide();
-			}
 		}
 	}
 }

@@ -381,7 +381,7 @@ namespace Trix_1_2
 			int bestRisk = int.MaxValue;
 			foreach (char g in "KQDCT")
 			{
-				if (playedGames != null && playedGames.IndexOf(g) >= 0)
+				if (playedGames.IndexOf(g) >= 0)
 				{
 					continue;
 				}

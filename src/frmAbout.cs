@@ -7,7 +7,7 @@ namespace Trix_1_2
 {
 	/// <summary>
 	/// The About window. frmMain writes its own window title to lblTitle; the version line
-	/// comes from the program's version. OK and the close box only hide it.
+	/// comes from the program's version. It is shown as a dialog that OK ends.
 	/// </summary>
 	public class frmAbout : System.Windows.Forms.Form
 	{
@@ -54,7 +54,6 @@ namespace Trix_1_2
 			this.btnOK.Size = new System.Drawing.Size(76, 26);
 			this.btnOK.TabIndex = 0;
 			this.btnOK.Text = "OK";
-			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			// 
 			// frmAbout
 			// 
@@ -71,32 +70,9 @@ namespace Trix_1_2
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "About";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAbout_FormClosing);
 			this.ResumeLayout(false);
 
 		}
 		#endregion
-
-		// Shown with ShowDialog, the OK button's DialogResult ends the dialog; shown with Show,
-		// the window is only hidden.
-		private void btnOK_Click(object sender, System.EventArgs e)
-		{
-			if (!this.Modal)
-			{
-				this.Hide();
-			}
-		}
-
-		// The close box hides a modeless window so that frmMain can show it again (ShowDialog
-		// keeps a modal one anyway). Closing for any other reason, such as the program's exit,
-		// is let through.
-		private void frmAbout_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
-		{
-			if (!this.Modal && e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
-			{
-				e.Cancel = true;
-				this.Hide();
-			}
-		}
 	}
 }

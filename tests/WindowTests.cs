@@ -86,7 +86,7 @@ namespace Trix.Tests
 		}
 
 		[Fact]
-		public void mainWindowStartsIdle()
+		public void MainWindowStartsIdle()
 		{
 			frmSplash f = new frmSplash();
 			f.Show();
@@ -106,7 +106,7 @@ namespace Trix.Tests
 		}
 
 		[Fact]
-		public void wholeMatchScoresEveryGameByItsRules()
+		public void WholeMatchScoresEveryGameByItsRules()
 		{
 			Timer player = new Timer();
 			frmMain main = table(player);
@@ -165,7 +165,7 @@ namespace Trix.Tests
 		}
 
 		[Fact]
-		public void layingOutGamePlacesEverySeatOnce()
+		public void LayingOutGamePlacesEverySeatOnce()
 		{
 			Timer player = new Timer();
 			frmMain main = table(player);
@@ -198,7 +198,7 @@ namespace Trix.Tests
 		}
 
 		[Fact]
-		public void doublesChosenInTheDialogsReachTheScores()
+		public void DoublesChosenInTheDialogsReachTheScores()
 		{
 			frmMain main = new frmMain(new frmSplash());
 			main.Show();
@@ -242,7 +242,7 @@ namespace Trix.Tests
 		}
 
 		[Fact]
-		public void settingsDialogAppliesAndSavesForTheNextStart()
+		public void SettingsDialogAppliesAndSavesForTheNextStart()
 		{
 			frmMain main = new frmMain(new frmSplash());
 			main.Show();

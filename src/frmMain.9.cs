@@ -172,7 +172,7 @@ namespace Trix_1_2
 		}
 
 		/// <summary>
-		/// Shows a dialog modally. frmSetting and frmAbout end by hiding themselves; under Mono a
+		/// Shows a dialog modally. frmSetting ends by hiding itself; under Mono a
 		/// dialog that ends that way leaves the other windows disabled (this one then cannot even
 		/// be closed), so they are enabled again here as .NET does by itself.
 		/// </summary>

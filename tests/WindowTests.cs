@@ -8,8 +8,9 @@ namespace Trix.Tests
 {
 	/// <summary>
 	/// The main window driven as a person plays it: a timer takes the person's part (the first
-	/// card he may play, the engine's advice for his game, no doubles) and closes the score table
-	/// and the message boxes; the waits are set to nothing.
+	/// card he may play, the engine's advice for his game, no doubles), opens the score table as
+	/// he plays his first card outside the laying-out game and closes it once that trick is over,
+	/// and closes the message boxes; the waits are set to nothing.
 	/// </summary>
 	public class WindowTests
 	{
@@ -49,6 +50,7 @@ namespace Trix.Tests
 			set(main, "TRICKSSPEED", 0);
 			get<frmSetting>(main, "fSettings").showScores = false;
 			player.Interval = 5;
+			int opened = 0;
 			player.Tick += delegate
 			{
 				foreach (Form f in Application.OpenForms)
@@ -59,12 +61,20 @@ namespace Trix.Tests
 					}
 				}
 				if (get<bool>(main, "Wait1")) {
+					bool open = opened == 0 && get<string>(main, "currentGame") != "T";
+					if (open) {
+						click(main, "Scores_Click");
+					}
 					foreach (PictureBox box in (PictureBox[])call(main, "Hand", 1))
 					{
 						if (box.Visible && box.Enabled) {
 							call(main, "Player1Cards", box, EventArgs.Empty);
 							break;
 						}
+					}
+					if (open) {
+						opened = 1;
+						return;
 					}
 				}
 				if (get<GroupBox>(main, "GameBox").Visible) {
@@ -77,7 +87,8 @@ namespace Trix.Tests
 				if (get<GroupBox>(main, "DoubleKingF").Visible) {
 					click(main, "button5_Click");
 				}
-				if (get<bool>(main, "MarkVisible") && !get<bool>(main, "EndIt")) {
+				if (get<bool>(main, "MarkVisible") && !get<bool>(main, "EndIt") && (opened != 1 || get<StatusBarPanel>(main, "Display").Text.StartsWith("Game Paused"))) {
+					opened = 2;
 					call(main, "showMarks", false);
 				}
 			};
@@ -110,9 +121,13 @@ namespace Trix.Tests
 		{
 			Timer player = new Timer();
 			frmMain main = table(player);
+			// The score table stays open past the end of the first trick; should the wait for it
+			// stop pumping messages, this ends the match unfinished.
+			System.Threading.Timer hang = new System.Threading.Timer(delegate { set(main, "EndIt", true); }, null, 60000, -1);
 			try
 			{
 				click(main, "mNewGame_Click");
+				hang.Dispose();
 				int[] before = new int[5];
 				for (int g = 1; g <= 20; ++g)
 				{

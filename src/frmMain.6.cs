@@ -11,8 +11,9 @@ namespace Trix_1_2
 	{
 		/// <summary>
 		/// Runs the whole match on the UI thread, one trick per pass of the loop, and pumps
-		/// messages itself. It leaves only when EndIt is seen or an exception reaches the catch, so
-		/// a new wait or step should check EndIt too.
+		/// messages itself. It leaves only when EndIt is seen or an exception reaches the catch,
+		/// which shows its message while the match runs, so a new wait or step should check
+		/// EndIt too.
 		/// </summary>
 		private void Continue()
 		{
@@ -531,7 +532,12 @@ namespace Trix_1_2
 					nextGame();
 				}
 			}
-		} catch (Exception) {
+		} catch (Exception ex) {
+			// Once the match is ended or the window closed, a step still running may fail on
+			// what was taken down; only other errors are shown.
+			if (!EndIt) {
+				MessageBox.Show("Error : \n" + ex.Message);
+			}
 		}
 	}
 	}

@@ -327,6 +327,12 @@ namespace Trix_1_2
 			if (!EndIt) {
 				Continue();
 			}
+			// Under Mono a window closed inside the match's own message pumps can leave
+			// Application.Run waiting for a quit that went to the gone window, so the program
+			// ends here.
+			if (IsDisposed) {
+				Environment.Exit(0);
+			}
 		}
 
 		private void EndGame_Click(object sender, System.EventArgs e)

@@ -626,7 +626,7 @@ namespace Trix_1_2
             //
             this.HEART11.Image = ((System.Drawing.Bitmap)(resources.GetObject("HEART11.Image")));
             this.HEART11.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.HEART11.Location = new System.Drawing.Point(280, 80);
+            this.HEART11.Location = new System.Drawing.Point(272, 80);
             this.HEART11.Name = "HEART11";
             this.HEART11.Size = new System.Drawing.Size(65, 88);
             this.HEART11.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;

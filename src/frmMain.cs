@@ -130,7 +130,8 @@ namespace Trix_1_2
             private Scores marks;
             private frmAbout fAbout=new frmAbout();
             /// <summary>
-            /// sound, device and desc all start null. Dispose sets device and desc back to null.
+            /// sound, device and desc all start null. Dispose releases sound and device, then sets
+            /// device and desc back to null.
             /// </summary>
             private Microsoft.DirectX.DirectSound.SecondaryBuffer sound;
             private frmMsg MSG=new frmMsg();
@@ -606,6 +607,8 @@ namespace Trix_1_2
                 // EndIt starts false, and this is the only place in this file that sets it to
                 // true.
                 EndIt=true;
+                if (sound != null) sound.Dispose();
+                if (device != null) device.Dispose();
                 desc=null;
                 device=null;
 				// components can be null when the designer put nothing into the container, so it

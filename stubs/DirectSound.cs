@@ -1,6 +1,7 @@
 // Stand-in for the DirectSound managed library (Microsoft.DirectX.DirectSound), which no package
 // registry serves. It has only the members the game calls and plays nothing: a SecondaryBuffer
-// reads its WAV file, so a missing file throws as it would with the real library.
+// reads its WAV file, so a missing file throws as it would with the real library, and holds
+// nothing that Dispose must release.
 namespace Microsoft.DirectX.DirectSound
 {
 	public enum CooperativeLevel
@@ -13,9 +14,13 @@ namespace Microsoft.DirectX.DirectSound
 		Default
 	}
 
-	public class Device
+	public class Device : System.IDisposable
 	{
 		public void SetCooperativeLevel(System.Windows.Forms.Control owner, CooperativeLevel level)
+		{
+		}
+
+		public void Dispose()
 		{
 		}
 	}
@@ -24,7 +29,7 @@ namespace Microsoft.DirectX.DirectSound
 	{
 	}
 
-	public class SecondaryBuffer
+	public class SecondaryBuffer : System.IDisposable
 	{
 		public SecondaryBuffer(string fileName, BufferDescription desc, Device device)
 		{
@@ -32,6 +37,10 @@ namespace Microsoft.DirectX.DirectSound
 		}
 
 		public void Play(int priority, BufferPlayFlags flags)
+		{
+		}
+
+		public void Dispose()
 		{
 		}
 	}

@@ -611,9 +611,23 @@ namespace Trix_1_2
 		{
 			try
 			{
-				// This fills row 0 of the first table of the set read by loadScores. If that set
-				// has no table or row, the exception is caught and false is returned without
-				// writing.
+				// This fills row 0 of the first table of the set read by loadScores. A missing or
+				// unreadable score file leaves that set without a table or row, so they are made
+				// here and the file is written anew.
+				if (ds.Tables.Count == 0)
+				{
+					ds.DataSetName = "TopScores";
+					DataTable t = ds.Tables.Add("Scores");
+					for (int i = 1; i <= 10; i++)
+					{
+						t.Columns.Add("Name" + i, typeof(string));
+						t.Columns.Add("Value" + i, typeof(int));
+					}
+				}
+				if (ds.Tables[0].Rows.Count == 0)
+				{
+					ds.Tables[0].Rows.Add(ds.Tables[0].NewRow());
+				}
 				ds.Tables[0].Rows[0]["Name1"] = n1.Text ;
 				ds.Tables[0].Rows[0]["Name2"] = n2.Text ;
 				ds.Tables[0].Rows[0]["Name3"] = n3.Text ;

@@ -45,8 +45,8 @@ namespace Trix_1_2
 			PGAMES.Text = "Played Games: "+playedGames;
 			bool Critical;
 			int Result;
-			int Curr;
-			int maxC;
+			int highest;
+			int ledCard;
 			int h;
 			int i;
 
@@ -84,8 +84,8 @@ namespace Trix_1_2
 				// the end of the pass to move on to the next game.
 				currentRound = currentRound + 1;
 				Result = 0;
-				Curr = 0;
-				maxC = 0;
+				highest = 0;
+				ledCard = 0;
 				
 				
 				for (int i2=0;i2<4;++i2)
@@ -121,12 +121,12 @@ namespace Trix_1_2
 							Thread.Sleep(Spades11);
 						}
 						Display.Text = P1Name.Text +", click on the card you want to play..Game is "+Game.Text;
-						Curr = playerCard;
+						highest = playerCard;
 						// Starter records which seat led this trick.
 						marks.Starter = currentPlayer;
-						maxC = playerCard;
-						// When the human leads, their card is both the led card (maxC), which
-						// fixes the suit to follow, and the starting highest card (Curr).
+						ledCard = playerCard;
+						// When the human leads, their card is both the led card, which fixes the
+						// suit to follow, and the highest card so far.
 						Card[0] = playerCard;
 						Critical = Criticals(Card);
 						Display.Text = "Trix 1.2 by ralneTia!";
@@ -138,7 +138,7 @@ namespace Trix_1_2
 						Display.Text = P2Name.Text +"'s now playing...";
 						subDelay(PLAYERSPEED);
 						// The second argument is the card's position in the trick, with 1 for the
-						// lead. Curr is the highest card so far, as judged by compareCards. It is
+						// lead. The highest card so far, as judged by compareCards, is
 						// passed on, and Critical is recomputed after every card, so each later
 						// player sees the trick as it now stands.
 						Result =engine.playCard(2,2,currentGame,playerCard,Critical,ref marks);
@@ -148,7 +148,7 @@ namespace Trix_1_2
 						CriticalsSound(Result);
 						if(engine.compareCards(playerCard,Result).Equals(Results.CardSmaller))
 						{
-							Curr = Result;
+							highest = Result;
 						}
 						Card[1] = Result;
 						Critical = Criticals(Card);
@@ -159,14 +159,14 @@ namespace Trix_1_2
 						Application.DoEvents();
 						subDelay(PLAYERSPEED);
 						Display.Text = P3Name.Text +"'s now playing...";
-						Result =engine.playCard(3,3,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(3,3,currentGame,highest,Critical,ref marks);
 						PlaySound(SoundType.Tik);
 						Player3Card.Image = null;
 						Player3Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
-						if(engine.compareCards(Curr,Result).Equals(Results.CardSmaller))
+						if(engine.compareCards(highest,Result).Equals(Results.CardSmaller))
 						{
-							Curr = Result;
+							highest = Result;
 						}
 						Card[2] = Result;
 						Critical = Criticals(Card);
@@ -174,7 +174,7 @@ namespace Trix_1_2
 						Application.DoEvents();
 						subDelay(PLAYERSPEED);
 						Display.Text = P4Name.Text +"'s now playing...";
-						Result =engine.playCard(4,4,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(4,4,currentGame,highest,Critical,ref marks);
 						Player4Card.Image = null;
 						Player4Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
@@ -191,14 +191,14 @@ namespace Trix_1_2
 						changeBGColors(2);
 						Application.DoEvents();
 						Display.Text = P2Name.Text +"'s now playing...";
-						Result =engine.playCard(2,1,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(2,1,currentGame,highest,Critical,ref marks);
 						doDisable(Result);
 						Player2Card.Image = null;
 						Player2Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
 						PlaySound(SoundType.Tik);
-						Curr = Result;
-						maxC = Result;
+						highest = Result;
+						ledCard = Result;
 						Card[1] = Result;
 						marks.Starter = currentPlayer;
 						Critical = Criticals(Card);
@@ -209,14 +209,14 @@ namespace Trix_1_2
 						Application.DoEvents();
 						subDelay(PLAYERSPEED);
 						Display.Text = P3Name.Text +"'s now playing...";
-						Result =engine.playCard(3,2,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(3,2,currentGame,highest,Critical,ref marks);
 						Player3Card.Image = null;
 						Player3Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
 						PlaySound(SoundType.Tik);
-						if(engine.compareCards(Curr,Result).Equals(Results.CardSmaller))
+						if(engine.compareCards(highest,Result).Equals(Results.CardSmaller))
 						{
-							Curr = Result;
+							highest = Result;
 						}
 						Card[2] = Result;
 						Critical = Criticals(Card);
@@ -227,7 +227,7 @@ namespace Trix_1_2
 						Application.DoEvents();
 						subDelay(PLAYERSPEED);
 						Display.Text = P4Name.Text +"'s now playing...";
-						Result =engine.playCard(4,3,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(4,3,currentGame,highest,Critical,ref marks);
 						Player4Card.Image = null;
 						Player4Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
@@ -239,8 +239,8 @@ namespace Trix_1_2
 						changeBGColors(1);
 						Application.DoEvents();
 						Wait1 =true;
-						// maxC is the led card, so the prompt names the suit to follow.
-						Display.Text = P1Name.Text +", Play "+ toStringSuit(engine.cSuit(maxC)) +" card if you have, otherwise play any card.";
+						// The prompt names the suit of the led card, which is to be followed.
+						Display.Text = P1Name.Text +", Play "+ toStringSuit(engine.cSuit(ledCard)) +" card if you have, otherwise play any card.";
 						while(Wait1) {
 							if (MarkVisible) {
 								Display.Text = @"Close Scores to Continue";
@@ -263,36 +263,36 @@ namespace Trix_1_2
 						changeBGColors(3);
 						Application.DoEvents();
 						Display.Text = P3Name.Text +"'s now playing...";
-						Result =engine.playCard(3,1,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(3,1,currentGame,highest,Critical,ref marks);
 						doDisable(Result);
 						Player3Card.Image = null;
 						Player3Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
 						PlaySound(SoundType.Tik);
-						maxC = Result;
+						ledCard = Result;
 						marks.Starter = currentPlayer;
-						Curr = Result;
+						highest = Result;
 						Card[2] = Result;
 						Critical = Criticals(Card);
 						changeBGColors(4);
 						Application.DoEvents();
 						subDelay(PLAYERSPEED);
 						Display.Text = P4Name.Text +"'s now playing...";
-						Result =engine.playCard(4,2,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(4,2,currentGame,highest,Critical,ref marks);
 						PlaySound(SoundType.Tik);
 						Player4Card.Image = null;
 						Player4Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
 						Card[3] = Result;
-						if(engine.compareCards(Curr,Result).Equals(Results.CardSmaller))
+						if(engine.compareCards(highest,Result).Equals(Results.CardSmaller))
 						{
-							Curr = Result;
+							highest = Result;
 						}
 						Critical = Criticals(Card);
 						subDelay(PLAYERSPEED);
 						changeBGColors(1);
 						Application.DoEvents();
-						Display.Text = P1Name.Text +", Play "+ toStringSuit(engine.cSuit(maxC)) +" card if you have, otherwise play any card.";
+						Display.Text = P1Name.Text +", Play "+ toStringSuit(engine.cSuit(ledCard)) +" card if you have, otherwise play any card.";
 						Wait1 =true;
 						while(Wait1) {
 							if (MarkVisible) {
@@ -306,9 +306,9 @@ namespace Trix_1_2
 							Application.DoEvents();
 							Thread.Sleep(Spades11);
 						}
-						if(engine.compareCards(Curr,playerCard).Equals(Results.CardSmaller))
+						if(engine.compareCards(highest,playerCard).Equals(Results.CardSmaller))
 						{
-							Curr = playerCard;
+							highest = playerCard;
 						}
 						Display.Text = "Trix 1.2 by ralneTia!";
 						Card[0] = playerCard;
@@ -317,7 +317,7 @@ namespace Trix_1_2
 						Application.DoEvents();
 						Display.Text = P2Name.Text +"'s now playing...";
 						subDelay(PLAYERSPEED);
-						Result =engine.playCard(2,4,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(2,4,currentGame,highest,Critical,ref marks);
 						Player2Card.Image = null;
 						Player2Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
@@ -328,15 +328,12 @@ namespace Trix_1_2
 						if(EndIt) {
 							return;
 						}
-						if(EndIt) {
-							return;
-						}
 						changeBGColors(4);
 						Application.DoEvents();
 						Display.Text = P4Name.Text +"'s now playing...";
-						Result =engine.playCard(4,1,currentGame,Curr,Critical,ref marks);
-						maxC = Result;
-						Curr = Result;
+						Result =engine.playCard(4,1,currentGame,highest,Critical,ref marks);
+						ledCard = Result;
+						highest = Result;
 						doDisable(Result);
 						marks.Starter = currentPlayer;
 						Player4Card.Image = null;
@@ -347,7 +344,7 @@ namespace Trix_1_2
 						Critical = Criticals(Card);
 						changeBGColors(1);
 						Application.DoEvents();
-						Display.Text = P1Name.Text +", Play "+ toStringSuit(engine.cSuit(maxC)) +" card if you have, otherwise play any card.";
+						Display.Text = P1Name.Text +", Play "+ toStringSuit(engine.cSuit(ledCard)) +" card if you have, otherwise play any card.";
 						Wait1 =true;
 						while(Wait1) {
 							if (MarkVisible) {
@@ -363,31 +360,31 @@ namespace Trix_1_2
 						}
 						Display.Text = "Trix 1.2 by ralneTia!";
 						Card[0] = playerCard;
-						if(engine.compareCards(Curr,playerCard).Equals(Results.CardSmaller))
+						if(engine.compareCards(highest,playerCard).Equals(Results.CardSmaller))
 						{
-							Curr = playerCard;
+							highest = playerCard;
 						}
 						Critical = Criticals(Card);
 						changeBGColors(2);
 						Application.DoEvents();
 						Display.Text = P2Name.Text +"'s now playing...";
 						subDelay(PLAYERSPEED);
-						Result =engine.playCard(2,3,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(2,3,currentGame,highest,Critical,ref marks);
 						Player2Card.Image = null;
 						Player2Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
 						PlaySound(SoundType.Tik);
 						Card[1] = Result;
-						if(engine.compareCards(Curr,Result).Equals(Results.CardSmaller))
+						if(engine.compareCards(highest,Result).Equals(Results.CardSmaller))
 						{
-							Curr = Result;
+							highest = Result;
 						}
 						Critical = Criticals(Card);
 						changeBGColors(3);
 						Application.DoEvents();
 						Display.Text = P3Name.Text +"'s now playing...";
 						subDelay(PLAYERSPEED);
-						Result =engine.playCard(3,4,currentGame,Curr,Critical,ref marks);
+						Result =engine.playCard(3,4,currentGame,highest,Critical,ref marks);
 						Player3Card.Image = null;
 						Player3Card.Image = CARDS.Images[Result];
 						CriticalsSound(Result);
@@ -395,36 +392,36 @@ namespace Trix_1_2
 						Card[2] = Result;
 						break;
 				}
-				Curr = maxC;
+				highest = ledCard;
 				if(EndIt) {
 					return;
 				}
-				// The winner is the highest card in the suit of the led card (maxC). Curr was
-				// reset to maxC, so a higher card of another suit never wins. This relies on card
+				// The winner is the highest card in the suit of the led card. highest was reset
+				// to ledCard, so a higher card of another suit never wins. This relies on card
 				// numbers rising with rank inside a suit: a same-suit card numbered above the lead
 				// takes the trick.
 				for (h=0;h<4;++h)
 				{
-					if (engine.cSuit(Card[h]).Equals(engine.cSuit(maxC))) {
-						if (Card[h] > Curr) {
-							Curr = Card[h];
+					if (engine.cSuit(Card[h]).Equals(engine.cSuit(ledCard))) {
+						if (Card[h] > highest) {
+							highest = Card[h];
 						}
 					}
 				}
 				// Card is indexed by seat (0 is the human, 1 to 3 are P2 to P4), not by play
 				// order. That is why each lead case below fills it in a different order, and the
 				// matching index here gives the seat that won.
-				if (Curr == Card[0])
+				if (highest == Card[0])
 				{
 					// currentPlayer now holds the trick winner. The scoring switch below credits
 					// this seat, and the next pass leads from it, so it must be set before
 					// scoring.
 					currentPlayer = 1;
-				} else if (Curr == Card[1]) {
+				} else if (highest == Card[1]) {
 					currentPlayer = 2;
-				} else if (Curr == Card[2]) {
+				} else if (highest == Card[2]) {
 					currentPlayer = 3;
-				} else if (Curr == Card[3]) {
+				} else if (highest == Card[3]) {
 					currentPlayer = 4;
 				}
 				if(EndIt) {

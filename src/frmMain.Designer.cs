@@ -4,8 +4,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Security.Cryptography;
-using Microsoft.DirectX.DirectSound;
 
 #endregion
 

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Drawing.Text;
 
 namespace Trix_1_2
 {

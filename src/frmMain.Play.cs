@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Threading ;
 using System.Windows.Forms;
-using System.Resources;
-using Microsoft.DirectX.DirectSound;
 
 namespace Trix_1_2
 {

@@ -114,27 +114,27 @@ namespace Trix_1_2
                 case 3:
                     G3.Text = this.currentGame;
                     G3.Font = std;
-                    (M13).Text = this.marks.getMark(1);
-                    (M23).Text = this.marks.getMark(2);
-                    (M33).Text = this.marks.getMark(3);
-                    (M43).Text = this.marks.getMark(4);
-                    (M13).Font = std;
-                    (M23).Font = std;
-                    (M33).Font = std;
-                    (M43).Font = std;
+                    M13.Text = this.marks.getMark(1);
+                    M23.Text = this.marks.getMark(2);
+                    M33.Text = this.marks.getMark(3);
+                    M43.Text = this.marks.getMark(4);
+                    M13.Font = std;
+                    M23.Font = std;
+                    M33.Font = std;
+                    M43.Font = std;
                     break;
 
                 case 4:
                     G4.Text = this.currentGame;
                     G4.Font = std;
-                    (M14).Text = this.marks.getMark(1);
-                    (M24).Text = this.marks.getMark(2);
-                    (M34).Text = this.marks.getMark(3);
-                    (M44).Text = this.marks.getMark(4);
-                    (M14).Font = std;
-                    (M24).Font = std;
-                    (M34).Font = std;
-                    (M44).Font = std;
+                    M14.Text = this.marks.getMark(1);
+                    M24.Text = this.marks.getMark(2);
+                    M34.Text = this.marks.getMark(3);
+                    M44.Text = this.marks.getMark(4);
+                    M14.Font = std;
+                    M24.Font = std;
+                    M34.Font = std;
+                    M44.Font = std;
                     break;
 
                 case 5:

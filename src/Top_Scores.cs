@@ -668,8 +668,6 @@ namespace Trix_1_2
 		{
 			try
 			{
-				int val = 0;
-
 				ds = new DataSet();
 				try
 				{
@@ -683,30 +681,19 @@ namespace Trix_1_2
 				}
 
 				
-				val = 0;
 				// A failure in a cast below stops the load partway, so values may be updated while
 				// names are not.
 				DataRow dr = ds.Tables[0].Rows[0];
-				val = (int)dr["Value1"];
-				v1.Text = val.ToString ();
-				val = (int)dr["Value2"];
-				v2.Text = val.ToString ();
-				val = (int)dr["Value3"];
-				v3.Text = val.ToString ();
-				val = (int)dr["Value4"];
-				v4.Text = val.ToString ();
-				val = (int)dr["Value5"];
-				v5.Text = val.ToString ();
-				val = (int)dr["Value6"];
-				v6.Text = val.ToString ();
-				val = (int)dr["Value7"];
-				v7.Text = val.ToString ();
-				val = (int)dr["Value8"];
-				v8.Text = val.ToString ();
-				val = (int)dr["Value9"];
-				v9.Text = val.ToString ();
-				val = (int)dr["Value10"];
-				v10.Text = val.ToString ();
+				v1.Text = ((int)dr["Value1"]).ToString ();
+				v2.Text = ((int)dr["Value2"]).ToString ();
+				v3.Text = ((int)dr["Value3"]).ToString ();
+				v4.Text = ((int)dr["Value4"]).ToString ();
+				v5.Text = ((int)dr["Value5"]).ToString ();
+				v6.Text = ((int)dr["Value6"]).ToString ();
+				v7.Text = ((int)dr["Value7"]).ToString ();
+				v8.Text = ((int)dr["Value8"]).ToString ();
+				v9.Text = ((int)dr["Value9"]).ToString ();
+				v10.Text = ((int)dr["Value10"]).ToString ();
 				Application.DoEvents();
 
 				n1.Text = (string)dr["Name1"];
@@ -721,7 +708,6 @@ namespace Trix_1_2
 				n10.Text = (string)dr["Name10"];
 				Application.DoEvents();
 
-				dr = null;
 				Application.DoEvents();
 				GC.Collect();
 				GC.WaitForPendingFinalizers();
@@ -772,7 +758,7 @@ namespace Trix_1_2
 
 		private void Top_Scores_VisibleChanged(object sender, System.EventArgs e)
 		{
-			if (this.Visible == true)
+			if (this.Visible)
 			{
 				// The size is reset and scores are reloaded each time the form becomes visible.
 				this.Width = 303;
@@ -783,9 +769,8 @@ namespace Trix_1_2
 
 		private void Top_Scores_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// Key value 27 is Escape. KeyPreview lets the form see keys before its child controls
-			// do.
-			if (e.KeyValue == 27)
+			// KeyPreview lets the form see keys before its child controls do.
+			if (e.KeyValue == (int)Keys.Escape)
 			{
 				this.Visible = false;
 			}

@@ -12,7 +12,7 @@ namespace Trix_1_2
 	/// </summary>
 	public class frmLastPlay : System.Windows.Forms.Form
 	{
-		private int[][] LasPlayed;
+		private int[][] LastPlayed;
 		private int count;
 
 		private System.Windows.Forms.Label name1;
@@ -159,12 +159,12 @@ namespace Trix_1_2
 		#endregion
 
 		/// <summary>
-		/// Keeps the trick array (LasPlayed[seat-1][trick]) and the index of the last finished
+		/// Keeps the trick array (LastPlayed[seat-1][trick]) and the index of the last finished
 		/// trick, and shows that trick when the window is open.
 		/// </summary>
-		public void setArrayAndCount(ref int[][] LasPlayed, int count)
+		public void setArrayAndCount(ref int[][] LastPlayed, int count)
 		{
-			this.LasPlayed = LasPlayed;
+			this.LastPlayed = LastPlayed;
 			this.count = count;
 			if (this.Visible)
 			{
@@ -177,7 +177,7 @@ namespace Trix_1_2
 			PictureBox[] cards = { card1, card2, card3, card4 };
 			for (int seat = 0; seat < 4; seat++)
 			{
-				cards[seat].Image = CARDS.Images[LasPlayed[seat][count]];
+				cards[seat].Image = CARDS.Images[LastPlayed[seat][count]];
 			}
 		}
 

@@ -377,10 +377,10 @@ namespace Trix_1_2
 			currentRound = 0;
 			currentlastPlay = 0;
 			currentPlayer = currentKingdom;
-			LasPlayed = new int[4][];
+			LastPlayed = new int[4][];
 			for (int i = 0; i < 4; ++i)
 			{
-				LasPlayed[i] = new int[Spades1];
+				LastPlayed[i] = new int[Spades1];
 			}
 			marks.newGame();
 			engine.Deal();

@@ -492,13 +492,13 @@ namespace Trix_1_2
 						marks.setKing(Card,ref currentPlayer);
 						break;
 				}
-				// Each trick is stored as column currentlastPlay of LasPlayed, with one row per
+				// Each trick is stored as column currentlastPlay of LastPlayed, with one row per
 				// seat. The column index grows by one per trick.
 				for (int i2 =0;i2<4;i2++)
 				{
-					LasPlayed[i2][currentlastPlay] = Card[i2];
+					LastPlayed[i2][currentlastPlay] = Card[i2];
 				}
-				lastplaying.setArrayAndCount(ref LasPlayed,currentlastPlay);
+				lastplaying.setArrayAndCount(ref LastPlayed,currentlastPlay);
 				currentlastPlay++;
 				p11.Enabled = false;
 				p12.Enabled = false;

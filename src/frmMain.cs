@@ -109,10 +109,10 @@ namespace Trix_1_2
             private int currentPlayer;
             private bool Wait1;
             /// <summary>
-            /// Card and LasPlayed have no initializer either and are null until assigned.
+            /// Card and LastPlayed have no initializer either and are null until assigned.
             /// </summary>
             private int[] Card;
-            private int[][] LasPlayed;
+            private int[][] LastPlayed;
             private bool MarkVisible=true;
             private int playerCard;
             private bool EndIt=false;

@@ -421,11 +421,11 @@ namespace Trix_1_2
 		{
 			// Maps player's 0 to 800 onto tricks 10 to 790 and round 500 to 3000; 750 gives
 			// 0.9375, so tricks 741 and round 2843.
-			double temp = player.Value/800D;
+			double fraction = player.Value/800D;
 			try
 			{
-				tricks.Value = (int)(temp*780)+10;
-				round.Value = (int)(temp*2500) + 500;
+				tricks.Value = (int)(fraction*780)+10;
+				round.Value = (int)(fraction*2500) + 500;
 			}
 			catch(Exception ex){ MessageBox.Show("Error : \n" + ex.Message);}
 		}
